@@ -1,0 +1,12 @@
+using System;
+using Tray_Mac;
+using Xunit;
+
+public class TrayMacTests
+{
+	[Fact]
+	public void MessageModeNamesChatThenNote()
+	{
+		Assert.Equal(new[] { "Chat", "Note" }, Enum.GetNames(typeof(MessageMode)));
+	}
+}
