@@ -9,4 +9,10 @@ public class TrayMacTests
 	{
 		Assert.Equal(new[] { "Chat", "Note" }, Enum.GetNames(typeof(MessageMode)));
 	}
+
+	[Fact]
+	public void AssemblyCarriesVersionInformation()
+	{
+		Assert.Equal(AssemblyVersionInformation.AssemblyVersion, typeof(MessageMode).Assembly.GetName().Version.ToString());
+	}
 }
